@@ -1,0 +1,7 @@
+namespace TigerAuthUtils.Interfaces
+{
+    public enum CryptographyMethod
+    {
+        DES
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace TigerAuthUtils.Interfaces
+{
+    public interface IAuthenticationResponse
+    {
+        bool? Result { get; }
+        Exception Exception { get; set; }
+    }
+}

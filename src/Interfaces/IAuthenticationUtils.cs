@@ -1,0 +1,10 @@
+namespace TigerAuthUtils.Interfaces
+{
+    public delegate void DebugInfoEventHandler(string message);
+
+    public interface IAuthenticationUtils
+    {
+        event DebugInfoEventHandler DebugInfoEvent;
+        IAuthenticationResponse Authenticate(IAuthenticationParameters parameters);
+    }
+}
